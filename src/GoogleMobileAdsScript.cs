@@ -34,6 +34,8 @@ public class GoogleMobileAdsScript : MonoBehaviour {
         string adUnitId = "ANDROID_BANNER_AD_UNIT_ID";
         #elif UNITY_IOS
         string adUnitId = "ca-app-pub-xxxxxxxxxxxxxxxx/xxxxxxxxxx";
+        #else
+        string adUnitId = "unexpected_platform";
         #endif
         bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Bottom);
         bannerView.LoadAd (createAdRequest ());
